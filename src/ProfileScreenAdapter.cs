@@ -11,9 +11,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml;
 
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Data;
-using Ramco.VW.RT.Web.QueryString;
-using Ramco.VW.RT.Web.Serialization;
 using Ramco.VW.RT.Web.Core;
 
 using Ramco.VW.RT.State;
